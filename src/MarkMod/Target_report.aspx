@@ -1,9 +1,28 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MarkMod/CAMSubSiteMaster.master" AutoEventWireup="true"
-    CodeFile="Target_report.aspx.cs" Inherits="Target_report" EnableEventValidation="false"
+    CodeBehind="Target_report.aspx.cs" Inherits="Target_report" EnableEventValidation="false"
     MaintainScrollPositionOnPostBack="true" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 <%@ Register Assembly="FarPoint.Web.Spread" Namespace="FarPoint.Web.Spread" TagPrefix="FarPoint" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">
+    <style type="text/css">
+        .ModalPopupBG
+        {
+            background-color: Gray;
+            opacity: 0.7;
+        }
+    </style>
+    <script type="text/javascript">
+        function allowOnlyNumber(evt) {
+            var charCode = evt.which ? evt.which : evt.keyCode;
+            return charCode < 32 || (charCode >= 48 && charCode <= 57);
+        }
+        function display() {
+            var lbl = document.getElementById('<%= lblnorecc.ClientID %>');
+            if (lbl) {
+                lbl.innerHTML = "";
+            }
+        }
+    </script>
 </asp:Content>
 <asp:Content ID="Content2" ContentPlaceHolderID="MainContent" runat="server">
     <html>
