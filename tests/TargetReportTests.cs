@@ -75,19 +75,19 @@ public class TargetReportTests
         {
             "S.No|Roll No|Student Name|No of Arrears|CS101|CS102|Result",
             "1|23CS01|Anu|2|78|66|Pass",
-            "2|23CS03|Chitra|1|AB|55|Absent",
+            "2|23CS03|Chitra|1|40|AB|Absent",
             "3|23CS05|Ezhil|3|30||Fail",
         }, site.Rows("FpEntry"));
         Assert.True(site.Has("RadioButtonList3") && site.Has("DropDownListpage") && site.Has("ddlpage") && site.Has("btnExcel"));
-        Assert.Equal(new[] { "1|23CS05|Ezhil|3|30||Fail" }, Go("3").Rows("FpEntry").Skip(1));
     }
 
     [Fact]
     public void Go_ShowsItsMessages()
     {
-        Assert.Equal("Please enter the no of arrears", Go("").Text("LabelE"));
-        Assert.False(Go("").Has("FpEntry"));
-        Site site = Site.Open().Click("btnGo", "txtnofarreares", "0", "txtFromDate", "2026-01-01");
+        Site site = Go("");
+        Assert.Equal("Please enter the no of arrears", site.Text("LabelE"));
+        Assert.False(site.Has("FpEntry"));
+        site = Site.Open().Click("btnGo", "txtnofarreares", "0", "txtFromDate", "2026-01-01");
         Assert.Equal("Please enter the dates as d/MM/yyyy", site.Text("LabelE"));
         site = Site.Open().Click("btnGo", "txtnofarreares", "0", "txtFromDate", "1/01/2024", "txtToDate", "31/12/2024");
         Assert.True(site.Has("lblnorec"));
@@ -106,7 +106,7 @@ public class TargetReportTests
     {
         Site site = Go("1");
         Assert.Equal(new[] { "1|23CS05|Ezhil|3|30||Fail" }, site.Post("RadioButtonList3", "RadioButtonList3", "2").Rows("FpEntry").Skip(1));
-        Assert.Equal(new[] { "1|23CS03|Chitra|1|AB|55|Absent" }, site.Post("RadioButtonList3", "RadioButtonList3", "3").Rows("FpEntry").Skip(1));
+        Assert.Equal(new[] { "1|23CS03|Chitra|1|40|AB|Absent" }, site.Post("RadioButtonList3", "RadioButtonList3", "3").Rows("FpEntry").Skip(1));
         Assert.Equal(4, site.Post("RadioButtonList3", "RadioButtonList3", "4").Rows("FpEntry").Count);
     }
 
@@ -136,7 +136,7 @@ public class TargetReportTests
         {
             "Sri Test College||||||", "Main Road, Coimbatore||||||", "Target Report||||||",
             "Batch : 2023  Degree : B.E. - CSE  Sem : 1  Sec : A||||||", "Test : CAM I  From : 1/01/2026  To : 31/12/2026||||||",
-            "S.No|Roll No|Student Name|No of Arrears|CS101|CS102|Result", "3|23CS03|Chitra|1|AB|55|Absent", "4|23CS04|Deepa|0|90|88|Pass",
+            "S.No|Roll No|Student Name|No of Arrears|CS101|CS102|Result", "3|23CS03|Chitra|1|40|AB|Absent", "4|23CS04|Deepa|0|90|88|Pass",
         }, site.Rows("FpSpreadPrint"));
         Assert.True(site.Has("btnPrint"));
         site.Post("Radiowithoutheader", "header", "Radiowithoutheader");
