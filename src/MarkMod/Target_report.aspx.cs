@@ -69,7 +69,7 @@ public partial class Target_report : System.Web.UI.Page
         return new DropDownList[] { ddlbatchadd, ddldegreeadd, ddlbrachadd, ddlsemadd, ddlsecadd };
     }
 
-    // Refills batch, degree, branch, sem and sec from the list "from" on; "preset" chooses as those lists do.
+    // Refills batch, degree, branch, sem and sec from list "from" on; with "preset", each list takes the choice of the preset list at its place.
     void Cascade(DropDownList[] l, int from, DropDownList[] preset)
     {
         int college = Num(ddlcollege.SelectedValue);
