@@ -70,39 +70,39 @@ public partial class Target_report : System.Web.UI.Page
     }
 
     // Refills batch, degree, branch, sem and sec from list "from" on; with "preset", each list takes the choice of the preset list at its place.
-    void Cascade(DropDownList[] l, int from, DropDownList[] preset)
+    void Cascade(DropDownList[] lists, int from, DropDownList[] preset)
     {
         int college = Num(ddlcollege.SelectedValue);
-        for (int i = from; i < l.Length; i++)
+        for (int i = from; i < lists.Length; i++)
         {
             if (i == 0)
             {
-                Fill(l[0], Select("select distinct batch_year from registration where college_code=@c order by batch_year desc", "c", college), "batch_year", "batch_year");
+                Fill(lists[0], Select("select distinct batch_year from registration where college_code=@c order by batch_year desc", "c", college), "batch_year", "batch_year");
             }
             else if (i == 1)
             {
-                Fill(l[1], Select("select distinct course_name from degree where college_code=@c order by course_name", "c", college), "course_name", "course_name");
+                Fill(lists[1], Select("select distinct course_name from degree where college_code=@c order by course_name", "c", college), "course_name", "course_name");
             }
             else if (i == 2)
             {
-                Fill(l[2], Select("select degree_code, dept_name from degree where college_code=@c and course_name=@n order by dept_name", "c", college, "n", l[1].SelectedValue), "dept_name", "degree_code");
+                Fill(lists[2], Select("select degree_code, dept_name from degree where college_code=@c and course_name=@n order by dept_name", "c", college, "n", lists[1].SelectedValue), "dept_name", "degree_code");
             }
             else if (i == 3)
             {
-                l[3].Items.Clear();
-                foreach (DataRow dr in Select("select generate_series(1, duration) sem from degree where degree_code=@d", "d", Num(l[2].SelectedValue)).Rows)
+                lists[3].Items.Clear();
+                foreach (DataRow dr in Select("select generate_series(1, duration) sem from degree where degree_code=@d", "d", Num(lists[2].SelectedValue)).Rows)
                 {
-                    l[3].Items.Add(dr["sem"].ToString());
+                    lists[3].Items.Add(dr["sem"].ToString());
                 }
             }
             else
             {
-                Fill(l[4], Select("select distinct sections from registration where batch_year=@b and degree_code=@d and sections<>'' order by sections", "b", Num(l[0].SelectedValue), "d", Num(l[2].SelectedValue)), "sections", "sections");
-                l[4].Enabled = l[4].Items.Count > 0;
+                Fill(lists[4], Select("select distinct sections from registration where batch_year=@b and degree_code=@d and sections<>'' order by sections", "b", Num(lists[0].SelectedValue), "d", Num(lists[2].SelectedValue)), "sections", "sections");
+                lists[4].Enabled = lists[4].Items.Count > 0;
             }
-            if (preset != null && l[i].Items.FindByValue(preset[i].SelectedValue) != null)
+            if (preset != null && lists[i].Items.FindByValue(preset[i].SelectedValue) != null)
             {
-                l[i].SelectedValue = preset[i].SelectedValue;
+                lists[i].SelectedValue = preset[i].SelectedValue;
             }
         }
     }
