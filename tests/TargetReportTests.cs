@@ -143,7 +143,7 @@ public class TargetReportTests
         Assert.Equal("S.No|Roll No|Student Name|No of Arrears|CS101|CS102|Result", site.Rows("FpSpreadPrint")[0]);
         Assert.Equal(3, site.Rows("FpSpreadPrint").Count);
         Assert.Equal("Sri Test College||||||", site.Post("ddlpage", "ddlpage", "1").Rows("FpSpreadPrint")[0]);
-        Assert.Contains("s('none'); }; s('block');", site.Click("btnPrintMaster").Html);
+        Assert.Contains("setDisplay('none'); }; setDisplay('block');", site.Click("btnPrintMaster").Html);
     }
 
     [Fact]

@@ -19,7 +19,7 @@ namespace AjaxControlToolkit
 
         protected override void Render(HtmlTextWriter writer)
         {
-            writer.Write("<script type=\"text/javascript\">window.addEventListener('load', function () { var g = function (id) { return document.getElementById(id); }; var t = g('"
+            writer.Write("<script type=\"text/javascript\">window.addEventListener('load', function () { var byId = function (id) { return document.getElementById(id); }; var target = byId('"
                 + ClientIdOf(TargetControlID) + "'); " + Script() + " });</script>");
         }
 
@@ -32,10 +32,10 @@ namespace AjaxControlToolkit
 
         protected override string Script()
         {
-            return "if (!t) return; var p = document.createElement('input'); p.type = 'date'; p.style.width = '2.2em';"
-                + " p.onchange = function () { var v = p.value.split('-'); if (v.length < 3) return;"
-                + " t.value = '" + Format + "'.replace(/yyyy|MM|M|dd|d/g, function (k) { return { yyyy: v[0], MM: v[1], M: +v[1], dd: v[2], d: +v[2] }[k]; }); };"
-                + " t.parentNode.insertBefore(p, t.nextSibling);";
+            return "if (!target) return; var picker = document.createElement('input'); picker.type = 'date'; picker.style.width = '2.2em';"
+                + " picker.onchange = function () { var ymd = picker.value.split('-'); if (ymd.length < 3) return;"
+                + " target.value = '" + Format + "'.replace(/yyyy|MM|M|dd|d/g, function (k) { return { yyyy: ymd[0], MM: ymd[1], M: +ymd[1], dd: ymd[2], d: +ymd[2] }[k]; }); };"
+                + " target.parentNode.insertBefore(picker, target.nextSibling);";
         }
     }
 
@@ -45,7 +45,7 @@ namespace AjaxControlToolkit
 
         protected override string Script()
         {
-            return "if (t) t.addEventListener('keypress', function (e) { if (e.key.length == 1 && (e.key < '0' || e.key > '9')) e.preventDefault(); });";
+            return "if (target) target.addEventListener('keypress', function (e) { if (e.key.length == 1 && (e.key < '0' || e.key > '9')) e.preventDefault(); });";
         }
     }
 
@@ -66,13 +66,13 @@ namespace AjaxControlToolkit
 
         protected override string Script()
         {
-            return "var p = g('" + ClientIdOf(PopupControlID) + "'), c = g('" + ClientIdOf(CancelControlID) + "'), b = document.createElement('div');"
-                + " b.className = '" + BackgroundCssClass + "'; b.style.cssText = 'position:fixed;left:0;top:0;width:100%;height:100%;z-index:100;display:none';"
-                + " document.body.appendChild(b); if (!p) return;"
-                + " p.style.position = 'fixed'; p.style.left = '50%'; p.style.top = '50%'; p.style.transform = 'translate(-50%,-50%)'; p.style.zIndex = 101; p.style.background = 'white';"
-                + " var s = function (d) { b.style.display = d; p.style.display = d; return false; };"
-                + " if (t) t.onclick = function () { return s('block'); }; if (c) c.onclick = function () { return s('none'); };"
-                + (show ? " s('block');" : "");
+            return "var popup = byId('" + ClientIdOf(PopupControlID) + "'), cancel = byId('" + ClientIdOf(CancelControlID) + "'), cover = document.createElement('div');"
+                + " cover.className = '" + BackgroundCssClass + "'; cover.style.cssText = 'position:fixed;left:0;top:0;width:100%;height:100%;z-index:100;display:none';"
+                + " document.body.appendChild(cover); if (!popup) return;"
+                + " popup.style.position = 'fixed'; popup.style.left = '50%'; popup.style.top = '50%'; popup.style.transform = 'translate(-50%,-50%)'; popup.style.zIndex = 101; popup.style.background = 'white';"
+                + " var setDisplay = function (value) { cover.style.display = value; popup.style.display = value; return false; };"
+                + " if (target) target.onclick = function () { return setDisplay('block'); }; if (cancel) cancel.onclick = function () { return setDisplay('none'); };"
+                + (show ? " setDisplay('block');" : "");
         }
     }
 }
